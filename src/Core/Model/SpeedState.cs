@@ -1,0 +1,9 @@
+namespace NeuralChase.Core.Model
+{
+    public enum SpeedState
+    {
+        Normal,
+        Fast,
+        Fastest
+    }
+}
