@@ -2379,8 +2379,8 @@ namespace NeuralChase {
             label49.Text = GeneralSettings.resxMng.GetString("labelCatStartFitness");
             label48.Text = GeneralSettings.resxMng.GetString("labelCatBonusStreak");
             //GroupBoxes
-            groupBox7.Text = GeneralSettings.resxMng.GetString("labelRadar");
-            groupBox8.Text = GeneralSettings.resxMng.GetString("labelStatic");
+            groupBox7.Text = GeneralSettings.resxMng.GetString("labelRadarSensor");
+            groupBox8.Text = GeneralSettings.resxMng.GetString("labelStaticSensor");
             //Page3
             label20.Text = GeneralSettings.resxMng.GetString("labelNumberSlices");
             label19.Text = GeneralSettings.resxMng.GetString("labelNumberStacks");
