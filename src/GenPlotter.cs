@@ -21,7 +21,7 @@ namespace NeuralChase
         }
 
         #region Private fields
-        private IContainer components;
+        private IContainer components = null;
         private Label labelGeneration;
         private Label labelFitness;
         private Label labelGenerationNo;
