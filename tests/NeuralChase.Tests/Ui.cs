@@ -74,7 +74,7 @@ namespace NeuralChase.Tests
 
         /// <summary>
         /// Does what the action does while every modal box it opens is answered: a file dialog
-        /// gets fileName and is confirmed (cancelled without one), a message box is closed.
+        /// gets fileName and is confirmed once (cancelled after that), a message box is closed.
         /// Returns the captions of the message boxes.
         /// </summary>
         public static List<string> Answer(Action action, string fileName = null)
@@ -90,7 +90,9 @@ namespace NeuralChase.Tests
                         .FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
                     if (confirm != null && fileName != null)
                     {
-                        box.Controls.OfType<ComboBox>().First().Text = fileName;
+                        box.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) &&
+                            c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                        fileName = null;
                         confirm.PerformClick();
                     }
                     else
@@ -132,7 +134,19 @@ namespace NeuralChase.Tests
 
         public static ToolStripMenuItem Menu(Form form, string name)
         {
-            return (ToolStripMenuItem)form.MainMenuStrip.Items.Find(name, true).Single();
+            return MenuItems(form.MainMenuStrip.Items).Single(item => item.Name == name);
+        }
+
+        private static IEnumerable<ToolStripMenuItem> MenuItems(ToolStripItemCollection items)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+            {
+                yield return item;
+                foreach (ToolStripMenuItem child in MenuItems(item.DropDownItems))
+                {
+                    yield return child;
+                }
+            }
         }
 
         public static T Find<T>(Form form, string name) where T : Control
