@@ -28,6 +28,10 @@ namespace NeuralChase.Core.Model
         private World world;
         private GeneticAlgorithm genetic;
         private readonly object sync = new object();
+        /// <summary>
+        /// Threads other than the simulation's waiting for the lock or holding it.
+        /// </summary>
+        private int waiting;
 
         private Thread runner;
         private volatile bool running;
@@ -111,6 +115,12 @@ namespace NeuralChase.Core.Model
                     watch.Reset();
                     watch.Start();
                 }
+                // The lock is not fair: without this, the window reading the scores could wait
+                // for it for seconds at Fastest.
+                while (Volatile.Read(ref waiting) > 0)
+                {
+                    Thread.Yield();
+                }
                 if (speed != SpeedState.Fastest)
                 {
                     int rate = speed == SpeedState.Normal ? StepsPerSecond : StepsPerSecond * 4;
@@ -179,26 +189,17 @@ namespace NeuralChase.Core.Model
         /// </summary>
         public float ReturnedElapsedTime()
         {
-            lock (sync)
-            {
-                return (stepsPerGeneration - step) / (float)StepsPerSecond;
-            }
+            return Locked(() => (stepsPerGeneration - step) / (float)StepsPerSecond);
         }
 
         public List<int> ReturnMouseScores()
         {
-            lock (sync)
-            {
-                return world.Mouses.Select(a => a.Fitness).ToList();
-            }
+            return Locked(() => world.Mouses.Select(a => a.Fitness).ToList());
         }
 
         public List<int> ReturnCatScores()
         {
-            lock (sync)
-            {
-                return world.Cats.Select(a => a.Fitness).ToList();
-            }
+            return Locked(() => world.Cats.Select(a => a.Fitness).ToList());
         }
 
         /// <summary>
@@ -206,10 +207,7 @@ namespace NeuralChase.Core.Model
         /// </summary>
         public int GetGeneration()
         {
-            lock (sync)
-            {
-                return generation;
-            }
+            return Locked(() => generation);
         }
 
         /// <summary>
@@ -217,10 +215,7 @@ namespace NeuralChase.Core.Model
         /// </summary>
         public GenerationInfo GetGenerationInfo()
         {
-            lock (sync)
-            {
-                return generationInfo;
-            }
+            return Locked(() => generationInfo);
         }
 
         public void MarkMouse(int no)
@@ -235,13 +230,14 @@ namespace NeuralChase.Core.Model
 
         private void Mark(List<Animal> animals, int no)
         {
-            lock (sync)
+            Locked(() =>
             {
                 for (int i = 0; i < animals.Count; i++)
                 {
                     animals[i].Marked = i == no;
                 }
-            }
+                return no;
+            });
         }
 
         /// <summary>
@@ -249,10 +245,26 @@ namespace NeuralChase.Core.Model
         /// </summary>
         public List<GfxObject> ReturnGfxObjects()
         {
-            lock (sync)
+            return Locked(() => world.Cheeses.Concat(world.Mouses).Concat(world.Cats)
+                .Select(o => o.ToGfxObject()).ToList());
+        }
+
+        /// <summary>
+        /// Reads (or marks) under the lock, ahead of the simulation's next step.
+        /// </summary>
+        private T Locked<T>(Func<T> read)
+        {
+            Interlocked.Increment(ref waiting);
+            try
             {
-                return world.Cheeses.Concat(world.Mouses).Concat(world.Cats)
-                    .Select(o => o.ToGfxObject()).ToList();
+                lock (sync)
+                {
+                    return read();
+                }
+            }
+            finally
+            {
+                Interlocked.Decrement(ref waiting);
             }
         }
     }
