@@ -112,8 +112,7 @@ namespace NeuralChase.Core.Model
                 {
                     speed = currSpeedState;
                     steps = 0;
-                    watch.Reset();
-                    watch.Start();
+                    watch.Restart();
                 }
                 // The lock is not fair: without this, the window reading the scores could wait
                 // for it for seconds at Fastest.
