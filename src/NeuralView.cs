@@ -26,7 +26,7 @@ namespace NeuralChase
             }
             sprites = new Bitmap[] { cheese, Resources.Mouse, Resources.Cat };
 
-            refreshTimer.Interval = Math.Max(1, 1000 / GeneralSettings.DesiredFPS);
+            refreshTimer.Interval = 1000 / GeneralSettings.DesiredFPS;
             refreshTimer.Start();
         }
 
