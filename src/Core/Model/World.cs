@@ -199,8 +199,7 @@ namespace NeuralChase.Core.Model
         private int SenseNearest(Animal animal, IEnumerable<WorldObject> objects, int count,
             float[] inputs, int k)
         {
-            List<WorldObject> nearest = objects.Where(o => o != animal)
-                .OrderBy(o => Distance(animal, o)).Take(count).ToList();
+            List<WorldObject> nearest = objects.OrderBy(o => Distance(animal, o)).Take(count).ToList();
             for (int i = 0; i < count; i++)
             {
                 if (i < nearest.Count)
