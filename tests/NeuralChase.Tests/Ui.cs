@@ -24,6 +24,9 @@ namespace NeuralChase.Tests
             Thread thread = new Thread(() =>
             {
                 Application.ThreadException += record;
+                // Mono's file dialog falls back to the desktop folder when the one it used last
+                // is gone, and never returns if that is missing too.
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
                 string oldDirectory = Environment.CurrentDirectory;
                 Environment.CurrentDirectory = Directory.CreateDirectory(
                     Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
