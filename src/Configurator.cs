@@ -2271,14 +2271,14 @@ namespace NeuralChase {
             InitializeComponent();
 
             // Test if there is a default.ini file in the application directory.
-            if (!File.Exists("default.ini")) {
+            if (!File.Exists(Path.Combine(Application.StartupPath, "default.ini"))) {
                 // There is not, so we make a default dataset and save it
                 usedIni = IniFile.IniFile.MakeDefaultFile();
-                usedIni.SaveFile("default.ini");
+                usedIni.SaveFile(Path.Combine(Application.StartupPath, "default.ini"));
             } else {
                 // There is, so we load it
                 try {
-                    usedIni = new IniFile.IniFile("default.ini");
+                    usedIni = new IniFile.IniFile(Path.Combine(Application.StartupPath, "default.ini"));
                 } catch {
                     // When the construction of default failed we can revert to make one in memory
                     MessageBox.Show(GeneralSettings.resxMng.GetString("msgRevertToDefault"),
@@ -2914,10 +2914,12 @@ namespace NeuralChase {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void Configurator_FormClosing(object sender, FormClosingEventArgs e) {
-            // Closing is cancelled and the form is hidden, so the same instance and its edits
-            // survive until it is shown again.
-            e.Cancel = true;
-            Hide();
+            // When the user closes it, closing is cancelled and the form is hidden, so the same
+            // instance and its edits survive until it is shown again. Exit and shutdown close it.
+            if (e.CloseReason == CloseReason.UserClosing) {
+                e.Cancel = true;
+                Hide();
+            }
         }
 
         private void TotalNumberOfNeurons(object sender, EventArgs e) {
@@ -3462,6 +3464,8 @@ namespace NeuralChase {
                 // Only called after ValidateInputs has succeeded, which is what keeps validatedIni
                 // from being null here.
                 validatedIni.SaveFile(saveIniDialog.FileName);
+                // Save writes to usedIni's file, so later saves go to this one.
+                usedIni = validatedIni;
                 LoadedIni = Path.GetFileName(saveIniDialog.FileName);
                 Changed = false;
                 ChangeCaption();  
@@ -3483,8 +3487,8 @@ namespace NeuralChase {
                 MessageBox.Show(GeneralSettings.resxMng.GetString("msgErrorsInConfiguration"),
                     GeneralSettings.resxMng.GetString("msgError"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             } else {
-                // Saves to the file that usedIni was read from. When there is none, it falls back
-                // to Save As.
+                // Saves to the file that usedIni was read from or last saved as. When there is
+                // none, it falls back to Save As.
                 if (usedIni.FileName != null) {
                     //Exista un nume de fisier legat de Ini-ul din configuratie
                     validatedIni.SaveFile(usedIni.FileName);
@@ -3526,7 +3530,7 @@ namespace NeuralChase {
             try {
                 // This reads default.ini from disk, unlike the menu item above, which uses the
                 // built-in defaults. A missing or unreadable file goes to the catch.
-                IniFile.IniFile defaultIni = new IniFile.IniFile("default.ini");
+                IniFile.IniFile defaultIni = new IniFile.IniFile(Path.Combine(Application.StartupPath, "default.ini"));
                 GeneralSettings.IniFileName = "default.ini";
                 IniFile.IniFile.UpdateAllSettings(defaultIni);
                 MessageBox.Show(GeneralSettings.resxMng.GetString("msgRestartInfo"),

@@ -687,6 +687,8 @@ namespace NeuralChase
             #endregion
 
             normalToolStripMenuItem1.Checked = true;
+            speedToolStripMenuItem.Checked = false;
+            fastForwardToolStripMenuItem.Checked = false;
 
             PausedSate();
 

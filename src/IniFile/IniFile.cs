@@ -44,7 +44,7 @@ namespace NeuralChase.IniFile
 
 		/// <summary>
 		/// Appends to the existing entries rather than replacing them; blank lines are skipped. Any
-		/// bad line throws, leaving the reader open and the earlier lines already added.
+		/// bad line throws, leaving the earlier lines already added; the reader is closed either way.
 		/// </summary>
 		public void LoadFile(string loadFile)
 		{
@@ -52,15 +52,20 @@ namespace NeuralChase.IniFile
 			TextReader tr = new StreamReader(loadFile);
 			string nextLine;
 
-			while ((nextLine = tr.ReadLine()) != null)
+			try
 			{
-				if (nextLine.Trim().Length != 0)
+				while ((nextLine = tr.ReadLine()) != null)
 				{
-					iniStructure.Add(new IniEntry(nextLine));
+					if (nextLine.Trim().Length != 0)
+					{
+						iniStructure.Add(new IniEntry(nextLine));
+					}
 				}
 			}
-
-			tr.Close();
+			finally
+			{
+				tr.Close();
+			}
 		}
 
 		public void SaveFile(string saveFile)

@@ -21,7 +21,7 @@ namespace NeuralChase.Tests
                 MainForm form = new MainForm();
                 form.Show();
 
-                Assert.True(File.Exists("default.ini"));
+                Assert.True(File.Exists(Ui.DefaultIni));
                 Assert.Equal(30, Ui.Find<ListView>(form, "MouseView").Items.Count);
                 Assert.Equal(30, Ui.Find<ListView>(form, "CatView").Items.Count);
                 Assert.True(Ui.Open<NeuralView>().Visible);
@@ -132,7 +132,7 @@ namespace NeuralChase.Tests
             {
                 MainForm form = Ui.Start();
                 string good = Path.GetFullPath("small.ini");
-                File.WriteAllText(good, File.ReadAllText("default.ini").Replace("TotalMouses 30", "TotalMouses 5"));
+                File.WriteAllText(good, File.ReadAllText(Ui.DefaultIni).Replace("TotalMouses 30", "TotalMouses 5"));
                 string bad = Path.GetFullPath("bad.ini");
                 File.WriteAllText(bad, "TotalMouses five\n");
 
@@ -168,22 +168,27 @@ namespace NeuralChase.Tests
                 // Save writes the file the configuration came from, Save As a new one.
                 totalCats.Text = "7";
                 Assert.Empty(Ui.Answer(() => item("saveToolStripMenuItem").PerformClick()));
-                Assert.Contains("TotalCats 7", File.ReadAllLines("default.ini"));
+                Assert.Contains("TotalCats 7", File.ReadAllLines(Ui.DefaultIni));
                 string copy = Path.GetFullPath("copy.ini");
                 Assert.Empty(Ui.Answer(() => item("saveAsToolStripMenuItem").PerformClick(), copy));
                 Assert.Contains("TotalCats 7", File.ReadAllLines(copy));
                 Assert.StartsWith("copy.ini - ", config.Text);
+                // Save then writes the file saved as, not the one loaded before.
+                totalCats.Text = "8";
+                Assert.Empty(Ui.Answer(() => item("saveToolStripMenuItem").PerformClick()));
+                Assert.Contains("TotalCats 8", File.ReadAllLines(copy));
+                Assert.Contains("TotalCats 7", File.ReadAllLines(Ui.DefaultIni));
 
                 // New fills in the built-in defaults, Load reads a file back.
                 item("newToolStripMenuItem").PerformClick();
                 Assert.Equal("30", totalCats.Text);
                 Assert.Empty(Ui.Answer(() => item("loadToolStripMenuItem").PerformClick(), copy));
-                Assert.Equal("7", totalCats.Text);
+                Assert.Equal("8", totalCats.Text);
 
                 // The three apply items set what the next restart uses.
                 Assert.Equal(new[] { "Restart Simulation" },
                     Ui.Answer(() => item("applyToToolStripMenuItem").PerformClick()));
-                Assert.Equal(7, Settings.TotalCats);
+                Assert.Equal(8, Settings.TotalCats);
                 Assert.Equal("copy.ini", GeneralSettings.IniFileName);
                 Assert.Equal(new[] { "Restart Simulation" },
                     Ui.Answer(() => item("applyDefaultConfigurationToolStripMenuItem").PerformClick()));
@@ -192,7 +197,7 @@ namespace NeuralChase.Tests
                 Assert.Equal(new[] { "Restart Simulation" },
                     Ui.Answer(() => item("applyDefaultConfigurationToolStripMenuItem1").PerformClick()));
                 Assert.Equal(7, Settings.TotalCats);
-                File.Delete("default.ini");
+                File.Delete(Ui.DefaultIni);
                 Assert.Equal(new[] { "Configuration Error" },
                     Ui.Answer(() => item("applyDefaultConfigurationToolStripMenuItem1").PerformClick()));
 

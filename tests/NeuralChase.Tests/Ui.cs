@@ -14,8 +14,9 @@ namespace NeuralChase.Tests
     static class Ui
     {
         /// <summary>
-        /// Runs body on a new STA thread in a fresh working directory and rethrows what it threw;
-        /// every window left open is disposed and the simulation paused afterwards.
+        /// Runs body on a new STA thread in a fresh working directory, with no default.ini beside
+        /// the program, and rethrows what it threw; every window left open is disposed, the
+        /// simulation paused and default.ini removed afterwards.
         /// </summary>
         public static void Run(Action body)
         {
@@ -30,6 +31,7 @@ namespace NeuralChase.Tests
                 string oldDirectory = Environment.CurrentDirectory;
                 Environment.CurrentDirectory = Directory.CreateDirectory(
                     Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+                File.Delete(DefaultIni);
                 try
                 {
                     body();
@@ -50,6 +52,7 @@ namespace NeuralChase.Tests
                     }
                     GeneralSettings.LoadEnglishResource();
                     Helper.Descriptions.UpdateDesc();
+                    File.Delete(DefaultIni);
                     Environment.CurrentDirectory = oldDirectory;
                     Application.ThreadException -= record;
                 }
@@ -64,11 +67,19 @@ namespace NeuralChase.Tests
         }
 
         /// <summary>
+        /// The default.ini that the configuration maker reads and writes, in the program's folder.
+        /// </summary>
+        public static string DefaultIni
+        {
+            get { return Path.Combine(Application.StartupPath, "default.ini"); }
+        }
+
+        /// <summary>
         /// Writes default.ini with one-second generations, then starts the main window.
         /// </summary>
         public static MainForm Start()
         {
-            File.WriteAllText("default.ini", IniFile.IniFile.MakeDefaultFile().ToString()
+            File.WriteAllText(DefaultIni, IniFile.IniFile.MakeDefaultFile().ToString()
                 .Replace("SecondsPerGeneration 30", "SecondsPerGeneration 1"));
             MainForm form = new MainForm();
             form.Show();
