@@ -32,7 +32,7 @@ namespace NeuralChase
             resxMng = LocalEng.ResourceManager;
         }
 
-        public static void LoadSerbainResource()
+        public static void LoadSerbianResource()
         {
             resxMng = LocalSer.ResourceManager;
         }

@@ -690,7 +690,7 @@ namespace NeuralChase
             speedToolStripMenuItem.Checked = false;
             fastForwardToolStripMenuItem.Checked = false;
 
-            PausedSate();
+            PausedState();
 
             mouseHolder.UpdateFitness(nccControl.ReturnMouseScores());
             catHolder.UpdateFitness(nccControl.ReturnCatScores());
@@ -808,7 +808,7 @@ namespace NeuralChase
             }
         }
 
-        private void PausedSate()
+        private void PausedState()
         {
             nccControl.PauseRunning();
             eventChecker.Stop();
@@ -908,7 +908,7 @@ namespace NeuralChase
         {
             loadedIni = GeneralSettings.IniFileName;
 
-            PausedSate();
+            PausedState();
             Initialization();
         }
 
@@ -926,7 +926,7 @@ namespace NeuralChase
             }
             else
             {
-                PausedSate();
+                PausedState();
             }
         }
 
@@ -1100,7 +1100,7 @@ namespace NeuralChase
 
         public void SwitchToSerbian()
         {
-            GeneralSettings.LoadSerbainResource();
+            GeneralSettings.LoadSerbianResource();
             UpdateUI();
             genPlotter.UpdateUI();
             config.UpdateUI();
