@@ -2547,7 +2547,7 @@ namespace NeuralChase {
                 case EntryType.MouseMaxSpeed:
                     // "{0,4:F}" gives two decimals padded to width 4, for example 1.5 becomes
                     // "1.50". This fits the "0.00" mask.
-                    mtbMouseMax.Text = String.Format("{0,4:F}", (float)iniEntry.value);
+                    mtbMouseMax.Text = String.Format("{0,4:F}", iniEntry.value);
                     break;
                 case EntryType.MouseMaxTurnSpeed:
                     mtbMouseTurnSpeed.Text = iniEntry.value.ToString();
@@ -2565,7 +2565,7 @@ namespace NeuralChase {
                     mtbMouseStreakBonus.Text = iniEntry.value.ToString();
                     break;
                 case EntryType.CatMaxSpeed:
-                    mtbCatSpeed.Text = String.Format("{0,4:F}", (float)iniEntry.value);
+                    mtbCatSpeed.Text = String.Format("{0,4:F}", iniEntry.value);
                     break;
                 case EntryType.CatMaxTurnSpeed:
                     mtbCatTurnSpeed.Text = iniEntry.value.ToString();
@@ -2658,7 +2658,7 @@ namespace NeuralChase {
                     }
                     break;
                 case EntryType.LinearSumBias:
-                    mtbBias.Text = String.Format("{0,4:F}", (float)iniEntry.value);
+                    mtbBias.Text = String.Format("{0,4:F}", iniEntry.value);
                     break;
                 case EntryType.PiecewiseMinimum:
                     mtbPieceMin.Text = iniEntry.value.ToString();
@@ -2669,10 +2669,10 @@ namespace NeuralChase {
                 case EntryType.SigmoidCurveSlopeConst:
                     // Width 5 leaves room for a sign in the "#0.00" mask. For example, -0.5
                     // becomes "-0.50".
-                    mtbSlope.Text = String.Format("{0,5:F}", (float)iniEntry.value);
+                    mtbSlope.Text = String.Format("{0,5:F}", iniEntry.value);
                     break;
                 case EntryType.GaussianConst:
-                    mtbGaussian.Text = String.Format("{0,5:F}", (float)iniEntry.value);
+                    mtbGaussian.Text = String.Format("{0,5:F}", iniEntry.value);
                     break;
                 //Page5
                 case EntryType.ElitismCount:
@@ -2714,7 +2714,7 @@ namespace NeuralChase {
                     mtbMutationRate.Text = valmut.ToString();
                     break;
                 case EntryType.MaxPertrubation:
-                    mtbMaxPertrubation.Text = String.Format("{0,4:F}", (float)iniEntry.value);
+                    mtbMaxPertrubation.Text = String.Format("{0,4:F}", iniEntry.value);
                     break;
             }
         }

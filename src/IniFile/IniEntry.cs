@@ -51,11 +51,9 @@ namespace NeuralChase.IniFile
 
 		public void ParseEntry(string entry)
 		{
-			string[] entryArray = new string[2];
-
 			// Splits at the first space only, so a line has the form "Name value". A line with no
 			// space leaves only one element, and reading the value then throws.
-			entryArray = entry.Split(new char[] { ' ' }, 2);
+			string[] entryArray = entry.Split(new char[] { ' ' }, 2);
 
 			Type eType = null;
 			EntryType eTypeReal = new EntryType();
@@ -74,16 +72,13 @@ namespace NeuralChase.IniFile
 			switch (eType.Name)
 			{
 			case "Int32":
-				int intV = int.Parse(entryArray[1]);
-				value = intV;
+				value = int.Parse(entryArray[1]);
 				break;
 			case "Boolean":
-				bool boolV = Boolean.Parse(entryArray[1]);
-				value = boolV;
+				value = Boolean.Parse(entryArray[1]);
 				break;
 			case "Single":
-				float floatV = (float)float.Parse(entryArray[1]);
-				value = floatV;
+				value = float.Parse(entryArray[1]);
 				break;
 			default:
 				break;
@@ -104,10 +99,9 @@ namespace NeuralChase.IniFile
 					valueString = value.ToString();	
 					break;
 				case "Single":
-					float fValue = (float)value;
 					// Floats are written with two decimals, so 0.125 saves as 0.13 and precision
 					// is lost on a round trip.
-					valueString = fValue.ToString("F2");
+					valueString = ((float)value).ToString("F2");
 					break;
 				default:
 					break;

@@ -214,7 +214,7 @@ namespace NeuralChase.IniFile
 						break;
 
 					case EntryType.HiddenLayerNeurons:
-						tempHidden.Add((int)ie.value); ;
+						tempHidden.Add((int)ie.value);
 						break;
 					case EntryType.SummationFunctionID:
 						Core.Model.Settings.SummationFuncID = (int)ie.value;
