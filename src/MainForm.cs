@@ -727,11 +727,9 @@ namespace NeuralChase
         private void RefreshViews()
         {
             MouseView.BeginUpdate();
-            int i;
-            int index;
-            for (i = 0; i < MouseView.Items.Count; i++)
+            for (int i = 0; i < MouseView.Items.Count; i++)
             {
-                index = int.Parse(MouseView.Items[i].SubItems[2].Text);
+                int index = int.Parse(MouseView.Items[i].SubItems[2].Text);
 
                 if (int.Parse(MouseView.Items[i].Text) != mouseHolder.Items[index].Fitness)
                 {
@@ -741,15 +739,13 @@ namespace NeuralChase
             MouseView.EndUpdate();
 
             CatView.BeginUpdate();
-            int j;
-            int index2;
-            for (j = 0; j < CatView.Items.Count; j++)
+            for (int j = 0; j < CatView.Items.Count; j++)
             {
-                index2 = int.Parse(CatView.Items[j].SubItems[2].Text);
+                int index = int.Parse(CatView.Items[j].SubItems[2].Text);
 
-                if (int.Parse(CatView.Items[j].Text) != catHolder.Items[index2].Fitness)
+                if (int.Parse(CatView.Items[j].Text) != catHolder.Items[index].Fitness)
                 {
-                    CatView.Items[j].Text = catHolder.Items[index2].Fitness.ToString();
+                    CatView.Items[j].Text = catHolder.Items[index].Fitness.ToString();
                 }
             }
             CatView.EndUpdate();
@@ -759,35 +755,29 @@ namespace NeuralChase
         {
             MouseView.BeginUpdate();
             MouseView.Items.Clear();
-            int i;
-            for (i = 0; i < mouseHolder.Items.Count; i++)
+            for (int i = 0; i < mouseHolder.Items.Count; i++)
             {
-                string[] temp =
+                string[] subItems =
 				{
 					mouseHolder.Items[i].Fitness.ToString(),
 					mouseHolder.Items[i].Name,
 					mouseHolder.Items[i].No.ToString()
 				};
-                ListViewItem tempItem = new ListViewItem(temp);
-
-                MouseView.Items.Add(tempItem); 
+                MouseView.Items.Add(new ListViewItem(subItems));
             }
             MouseView.EndUpdate();
 
             CatView.BeginUpdate();
             CatView.Items.Clear();
-            int j;
-            for (j = 0; j < catHolder.Items.Count; j++)
+            for (int j = 0; j < catHolder.Items.Count; j++)
             {
-                string[] temp =
+                string[] subItems =
 				{
 					catHolder.Items[j].Fitness.ToString(),
 					catHolder.Items[j].Name,
 					catHolder.Items[j].No.ToString()
 				};
-                ListViewItem tempItem = new ListViewItem(temp);
-
-                CatView.Items.Add(tempItem);
+                CatView.Items.Add(new ListViewItem(subItems));
             }
             CatView.EndUpdate();
         }
