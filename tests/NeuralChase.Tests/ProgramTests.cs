@@ -9,7 +9,7 @@ using Xunit;
 namespace NeuralChase.Tests
 {
     /// <summary>
-    /// The program's jobs, through its windows as MainForm joins them. Needs the Xvfb display.
+    /// End-to-end tests through the program's windows. Needs the Xvfb display.
     /// </summary>
     public class ProgramTests
     {
