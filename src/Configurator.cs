@@ -2271,14 +2271,15 @@ namespace NeuralChase {
             InitializeComponent();
 
             // Test if there is a default.ini file in the application directory.
-            if (!File.Exists(Path.Combine(Application.StartupPath, "default.ini"))) {
+            string defaultIniPath = Path.Combine(Application.StartupPath, "default.ini");
+            if (!File.Exists(defaultIniPath)) {
                 // There is not, so we make a default dataset and save it
                 usedIni = IniFile.IniFile.MakeDefaultFile();
-                usedIni.SaveFile(Path.Combine(Application.StartupPath, "default.ini"));
+                usedIni.SaveFile(defaultIniPath);
             } else {
                 // There is, so we load it
                 try {
-                    usedIni = new IniFile.IniFile(Path.Combine(Application.StartupPath, "default.ini"));
+                    usedIni = new IniFile.IniFile(defaultIniPath);
                 } catch {
                     // When the construction of default failed we can revert to make one in memory
                     MessageBox.Show(GeneralSettings.resxMng.GetString("msgRevertToDefault"),
